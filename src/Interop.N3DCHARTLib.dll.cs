@@ -1523,12 +1523,12 @@ namespace N3DCHARTLib
         }
 
         /// <summary>
-        /// Runs Finalize directly, then suppresses finalization so the runtime does not run it a
-        /// second time for this object.
+        /// Unadvises every connection and releases the connection point, as the finalizer does,
+        /// then suppresses finalization so the runtime does not do it a second time for this object.
         /// </summary>
         public void Dispose()
         {
-            this.Finalize();
+            this.Disconnect();
             GC.SuppressFinalize(this);
         }
     }
