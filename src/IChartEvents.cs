@@ -8,9 +8,9 @@ namespace N3DCHARTLib
     /// every sink advised at its connection point.
     /// </summary>
     [ComImport]
-    [TypeLibType((short)4096)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     [Guid("B5CE1CD1-3AB9-11D3-9502-525400E61EDC")]
-    [InterfaceType((short)2)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IChartEvents
     {
         [DispId(1)]

@@ -6,12 +6,12 @@ using System.Runtime.InteropServices;
 namespace N3DCHARTLib
 {
 	/// <summary>
-	/// COM dual interface bound by its GUID, so the GUID must stay as it is. TypeLibType 4176 marks
-	/// it dual, dispatchable and non-extensible, and the DispIds must match the component's type
-	/// library.
+	/// COM dual interface bound by its GUID, so the GUID must stay as it is. Its TypeLibType
+	/// flags mark it hidden, dual and dispatchable, and the DispIds must match the component's
+	/// type library.
 	/// </summary>
 	[Guid("12116769-1988-49F7-8F04-CC46C5A048EB")]
-	[TypeLibType(4176)]
+	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[ComImport]
 	[DefaultMember("BackgroundColor")]
 	public interface IDualAdvancedGradient

@@ -8,7 +8,7 @@ namespace N3DCHARTLib
 	/// Member order and DispIds must match the COM type library, so reordering breaks late binding.
 	/// </summary>
 	[Guid("4C27EBDF-2D6F-4312-82AD-D7B9E0564167")]
-	[TypeLibType(4176)]
+	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[ComImport]
 	public interface IDualAdvancedGradientCollection
 	{

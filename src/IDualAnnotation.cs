@@ -11,7 +11,7 @@ namespace N3DCHARTLib
 	/// </summary>
 	[Guid("A7A2738A-C1CA-4EB2-999F-C1E9FC21B1F8")]
 	[DefaultMember("Text")]
-	[TypeLibType(4176)]
+	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[ComImport]
 	public interface IDualAnnotation
 	{

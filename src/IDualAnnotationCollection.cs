@@ -8,7 +8,7 @@ namespace N3DCHARTLib
 	/// GUID and DispIds must match the component's type library.
 	/// </summary>
 	[Guid("C909C69E-677B-4C46-92B1-73069277A3C9")]
-	[TypeLibType(4176)]
+	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[ComImport]
 	public interface IDualAnnotationCollection
 	{

@@ -10,7 +10,7 @@ namespace N3DCHARTLib
 	/// </summary>
 	[Guid("E9FC49E4-CF7D-11D3-BADD-525400E61EDC")]
 	[DefaultMember("Label")]
-	[TypeLibType(4176)]
+	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[ComImport]
 	public interface IDualAppearance
 	{

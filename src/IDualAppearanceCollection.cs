@@ -8,7 +8,7 @@ namespace N3DCHARTLib
 	/// Appearances are reachable both by index and by the label given to Add.
 	/// </summary>
 	[Guid("15ABF015-D8F4-11D3-BAE7-525400E61EDC")]
-	[TypeLibType(4176)]
+	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[ComImport]
 	public interface IDualAppearanceCollection
 	{

@@ -10,7 +10,7 @@ namespace N3DCHARTLib
 	/// </summary>
 	[Guid("C1F51BB2-3DD0-11D3-9507-525400E61EDC")]
 	[DefaultMember("DepthPercent")]
-	[TypeLibType(4176)]
+	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[ComImport]
 	public interface IDualAreaPresentGroup
 	{

@@ -8,7 +8,7 @@ namespace N3DCHARTLib
 	/// Arguments are addressed by index or by name, and the name is marshalled as a BSTR.
 	/// </summary>
 	[Guid("869548F9-F9CA-4CDE-9FEC-F1E2279A617F")]
-	[TypeLibType(4176)]
+	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[ComImport]
 	public interface IDualArgumentCollection
 	{

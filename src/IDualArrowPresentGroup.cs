@@ -10,7 +10,7 @@ namespace N3DCHARTLib
 	/// </summary>
 	[Guid("C656DD18-64E6-44AE-AB4E-4000D3ACC48E")]
 	[DefaultMember("ArrowWidth")]
-	[TypeLibType(4176)]
+	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[ComImport]
 	public interface IDualArrowPresentGroup
 	{

@@ -10,7 +10,7 @@ namespace N3DCHARTLib
 	/// </summary>
 	[Guid("41232829-9253-11D4-BDA1-525400E8E9BC")]
 	[DefaultMember("RootDirectory")]
-	[TypeLibType(4176)]
+	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[ComImport]
 	public interface IDualAspManager
 	{

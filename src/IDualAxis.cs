@@ -11,7 +11,7 @@ namespace N3DCHARTLib
 	/// </summary>
 	[Guid("D79C6413-D8B3-11D3-BAE6-525400E61EDC")]
 	[DefaultMember("Visible")]
-	[TypeLibType(4176)]
+	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[ComImport]
 	public interface IDualAxis
 	{

@@ -3,17 +3,17 @@
 namespace N3DCHARTLib
 {
     /// <summary>
-    /// Dispatch-only interface for the chart backplane. InterfaceType 2 sends every call through
-    /// IDispatch::Invoke keyed by the DispId attributes, so member names and order here do not bind
-    /// to the component, but each DispId and the Guid must match what the component exposes.
+    /// Dispatch-only interface for the chart backplane. InterfaceIsIDispatch sends every call
+    /// through IDispatch::Invoke keyed by the DispId attributes, so member names and order here do
+    /// not bind to the component, but each DispId and the Guid must match what the component exposes.
     /// Casting the COM object to an interface whose Guid it does not support throws
     /// InvalidCastException. Every type name is written with global:: so that a namespace or type
     /// called System or Runtime elsewhere cannot capture the lookup.
     /// </summary>
     [global::System.Runtime.InteropServices.ComImport]
-    [global::System.Runtime.InteropServices.TypeLibType((short)4096)]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [global::System.Runtime.InteropServices.Guid("48649DF3-303B-47F4-8D9E-E07322AA1ACD")]
-    [global::System.Runtime.InteropServices.InterfaceType((short)2)]
+    [global::System.Runtime.InteropServices.InterfaceType(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [global::System.Reflection.DefaultMember("Visible")]
     public interface IBackplane
     {
@@ -126,8 +126,8 @@ namespace N3DCHARTLib
     /// there. DispIds are per interface and must never be copied from one to another.
     /// </summary>
     [global::System.Runtime.InteropServices.ComImport]
-    [global::System.Runtime.InteropServices.InterfaceType((short)2)]
-    [global::System.Runtime.InteropServices.TypeLibType((short)4096)]
+    [global::System.Runtime.InteropServices.InterfaceType(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [global::System.Runtime.InteropServices.Guid("D257B8E0-3520-11D3-A50F-525400E8E9AB")]
     public interface IBackground
     {
@@ -158,8 +158,8 @@ namespace N3DCHARTLib
     /// </summary>
     [global::System.Runtime.InteropServices.ComImport]
     [global::System.Runtime.InteropServices.Guid("8A6539B3-512F-469D-A5C7-06210A169C8C")]
-    [global::System.Runtime.InteropServices.InterfaceType((short)2)]
-    [global::System.Runtime.InteropServices.TypeLibType((short)4096)]
+    [global::System.Runtime.InteropServices.InterfaceType(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IAxisLabelCollection
     {
         /// <summary>
@@ -198,8 +198,8 @@ namespace N3DCHARTLib
     /// RemoveAll with the other collections here, and adds SetSize at 55 and FindByLabel at 56.
     /// </summary>
     [global::System.Runtime.InteropServices.ComImport]
-    [global::System.Runtime.InteropServices.TypeLibType((short)4096)]
-    [global::System.Runtime.InteropServices.InterfaceType((short)2)]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [global::System.Runtime.InteropServices.InterfaceType(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [global::System.Runtime.InteropServices.Guid("F37753C2-38B2-11D3-94FE-525400E61EDC")]
     public interface IAxisParameterCollection
     {
@@ -247,9 +247,9 @@ namespace N3DCHARTLib
     /// </summary>
     [global::System.Runtime.InteropServices.ComImport]
     [global::System.Runtime.InteropServices.Guid("F37753D4-38B2-11D3-94FE-525400E61EDC")]
-    [global::System.Runtime.InteropServices.TypeLibType((short)4096)]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [global::System.Reflection.DefaultMember("Label")]
-    [global::System.Runtime.InteropServices.InterfaceType((short)2)]
+    [global::System.Runtime.InteropServices.InterfaceType(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     public interface IAxisParameter
     {
         [global::System.Runtime.InteropServices.DispId(0)]
@@ -281,9 +281,9 @@ namespace N3DCHARTLib
     /// identical.
     /// </summary>
     [global::System.Runtime.InteropServices.ComImport]
-    [global::System.Runtime.InteropServices.InterfaceType((short)2)]
+    [global::System.Runtime.InteropServices.InterfaceType(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [global::System.Runtime.InteropServices.Guid("D273B05B-7E7F-414C-A315-3874F34DB074")]
-    [global::System.Runtime.InteropServices.TypeLibType((short)4096)]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IAxisConstLineCollection
     {
         [global::System.Runtime.InteropServices.DispId(50)]
@@ -311,8 +311,8 @@ namespace N3DCHARTLib
     /// is.
     /// </summary>
     [global::System.Runtime.InteropServices.ComImport]
-    [global::System.Runtime.InteropServices.InterfaceType((short)2)]
-    [global::System.Runtime.InteropServices.TypeLibType((short)4096)]
+    [global::System.Runtime.InteropServices.InterfaceType(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [global::System.Reflection.DefaultMember("From")]
     [global::System.Runtime.InteropServices.Guid("3A1781C5-6507-4E4E-8C78-B319587CE7DB")]
     public interface IAxisStripe
@@ -374,8 +374,8 @@ namespace N3DCHARTLib
     /// </summary>
     [global::System.Runtime.InteropServices.ComImport]
     [global::System.Runtime.InteropServices.Guid("5C6AC4C8-3B1B-49EC-85BE-ABAA77EFE13A")]
-    [global::System.Runtime.InteropServices.InterfaceType((short)2)]
-    [global::System.Runtime.InteropServices.TypeLibType((short)4096)]
+    [global::System.Runtime.InteropServices.InterfaceType(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IAxisStripeCollection
     {
         [global::System.Runtime.InteropServices.DispId(50)]
@@ -402,8 +402,8 @@ namespace N3DCHARTLib
     /// late-bound sets its position, not its text.
     /// </summary>
     [global::System.Runtime.InteropServices.ComImport]
-    [global::System.Runtime.InteropServices.TypeLibType((short)4096)]
-    [global::System.Runtime.InteropServices.InterfaceType((short)2)]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [global::System.Runtime.InteropServices.InterfaceType(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [global::System.Reflection.DefaultMember("Value")]
     [global::System.Runtime.InteropServices.Guid("C42B0763-F02E-4418-B0F6-CAFEEB64A657")]
     public interface IAxisLabel
@@ -476,8 +476,8 @@ namespace N3DCHARTLib
     [global::System.Runtime.InteropServices.ComImport]
     [global::System.Reflection.DefaultMember("Value")]
     [global::System.Runtime.InteropServices.Guid("4DD828EA-B760-49F4-A313-60892B9A2AF3")]
-    [global::System.Runtime.InteropServices.TypeLibType((short)4096)]
-    [global::System.Runtime.InteropServices.InterfaceType((short)2)]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [global::System.Runtime.InteropServices.InterfaceType(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     public interface IAxisConstLine
     {
         [global::System.Runtime.InteropServices.DispId(0)]

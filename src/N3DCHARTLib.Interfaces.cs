@@ -137,7 +137,7 @@ namespace N3DCHARTLib
     /// </summary>
     [System.Runtime.InteropServices.Guid("F37753C2-38B2-11D3-94FE-525400E61EDC")]
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.InterfaceType((short)2)]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     public interface NAxisParameterCollection : N3DCHARTLib.IAxisParameterCollection
     {
     }
@@ -148,7 +148,7 @@ namespace N3DCHARTLib
     /// </summary>
     [System.Runtime.InteropServices.Guid("8A6539B3-512F-469D-A5C7-06210A169C8C")]
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.InterfaceType((short)2)]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     public interface NAxisLabelCollection : N3DCHARTLib.IAxisLabelCollection
     {
     }
@@ -159,7 +159,7 @@ namespace N3DCHARTLib
     /// </summary>
     [System.Runtime.InteropServices.Guid("D273B05B-7E7F-414C-A315-3874F34DB074")]
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.InterfaceType((short)2)]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     public interface NAxisConstLineCollection : N3DCHARTLib.IAxisConstLineCollection
     {
     }
@@ -170,7 +170,7 @@ namespace N3DCHARTLib
     /// </summary>
     [System.Runtime.InteropServices.Guid("5C6AC4C8-3B1B-49EC-85BE-ABAA77EFE13A")]
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.InterfaceType((short)2)]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     public interface NAxisStripeCollection : N3DCHARTLib.IAxisStripeCollection
     {
     }
@@ -181,7 +181,7 @@ namespace N3DCHARTLib
     /// </summary>
     [System.Runtime.InteropServices.Guid("D257B8E0-3520-11D3-A50F-525400E8E9AB")]
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.InterfaceType((short)2)]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     public interface NBackground : N3DCHARTLib.IBackground
     {
     }
@@ -192,7 +192,7 @@ namespace N3DCHARTLib
     /// </summary>
     [System.Runtime.InteropServices.Guid("48649DF3-303B-47F4-8D9E-E07322AA1ACD")]
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.InterfaceType((short)2)]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     public interface IDualBackplane : N3DCHARTLib.IBackplane
     {
     }
@@ -205,7 +205,7 @@ namespace N3DCHARTLib
     /// </summary>
     [System.Runtime.InteropServices.Guid("00020400-0000-0000-C000-000000000046")]
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.InterfaceType((short)2)]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     public interface NFillEffect
     {
     }
@@ -215,7 +215,7 @@ namespace N3DCHARTLib
     /// </summary>
     [System.Runtime.InteropServices.Guid("00020400-0000-0000-C000-000000000046")]
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.InterfaceType((short)2)]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     public interface NMaterial
     {
     }
@@ -225,7 +225,7 @@ namespace N3DCHARTLib
     /// </summary>
     [System.Runtime.InteropServices.Guid("00020400-0000-0000-C000-000000000046")]
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.InterfaceType((short)2)]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     public interface NLineProperties
     {
     }
@@ -235,7 +235,7 @@ namespace N3DCHARTLib
     /// </summary>
     [System.Runtime.InteropServices.Guid("00020400-0000-0000-C000-000000000046")]
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.InterfaceType((short)2)]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     public interface NTextEx
     {
     }
@@ -245,7 +245,7 @@ namespace N3DCHARTLib
     /// </summary>
     [System.Runtime.InteropServices.Guid("00020400-0000-0000-C000-000000000046")]
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.InterfaceType((short)2)]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     public interface NMouseResponse
     {
     }
@@ -255,7 +255,7 @@ namespace N3DCHARTLib
     /// </summary>
     [System.Runtime.InteropServices.Guid("00020400-0000-0000-C000-000000000046")]
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.InterfaceType((short)2)]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     public interface NPoint3D
     {
     }
@@ -265,7 +265,7 @@ namespace N3DCHARTLib
     /// </summary>
     [System.Runtime.InteropServices.Guid("00020400-0000-0000-C000-000000000046")]
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.InterfaceType((short)2)]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     public interface NCategoryRange
     {
     }
@@ -275,7 +275,7 @@ namespace N3DCHARTLib
     /// </summary>
     [System.Runtime.InteropServices.Guid("00020400-0000-0000-C000-000000000046")]
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.InterfaceType((short)2)]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     public interface NPresentGroupCommon
     {
     }
@@ -285,7 +285,7 @@ namespace N3DCHARTLib
     /// </summary>
     [System.Runtime.InteropServices.Guid("00020400-0000-0000-C000-000000000046")]
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.InterfaceType((short)2)]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     public interface NPresentGroupCollection
     {
     }
@@ -295,7 +295,7 @@ namespace N3DCHARTLib
     /// </summary>
     [System.Runtime.InteropServices.Guid("00020400-0000-0000-C000-000000000046")]
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.InterfaceType((short)2)]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     public interface NLightModel
     {
     }
@@ -305,7 +305,7 @@ namespace N3DCHARTLib
     /// </summary>
     [System.Runtime.InteropServices.Guid("00020400-0000-0000-C000-000000000046")]
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.InterfaceType((short)2)]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     public interface N3DView
     {
     }
@@ -315,7 +315,7 @@ namespace N3DCHARTLib
     /// </summary>
     [System.Runtime.InteropServices.Guid("00020400-0000-0000-C000-000000000046")]
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.InterfaceType((short)2)]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     public interface NSerieMappingCollection
     {
     }
@@ -325,7 +325,7 @@ namespace N3DCHARTLib
     /// </summary>
     [System.Runtime.InteropServices.Guid("00020400-0000-0000-C000-000000000046")]
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.InterfaceType((short)2)]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     public interface NLegend
     {
     }
@@ -335,7 +335,7 @@ namespace N3DCHARTLib
     /// </summary>
     [System.Runtime.InteropServices.Guid("00020400-0000-0000-C000-000000000046")]
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.InterfaceType((short)2)]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     public interface NLabelCollection
     {
     }
@@ -345,7 +345,7 @@ namespace N3DCHARTLib
     /// </summary>
     [System.Runtime.InteropServices.Guid("00020400-0000-0000-C000-000000000046")]
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.InterfaceType((short)2)]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     public interface NImportExport
     {
     }
@@ -355,7 +355,7 @@ namespace N3DCHARTLib
     /// </summary>
     [System.Runtime.InteropServices.Guid("00020400-0000-0000-C000-000000000046")]
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.InterfaceType((short)2)]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     public interface IDualSettings
     {
     }
@@ -365,7 +365,7 @@ namespace N3DCHARTLib
     /// </summary>
     [System.Runtime.InteropServices.Guid("00020400-0000-0000-C000-000000000046")]
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.InterfaceType((short)2)]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     public interface IDualPrintManager
     {
     }
@@ -375,7 +375,7 @@ namespace N3DCHARTLib
     /// </summary>
     [System.Runtime.InteropServices.Guid("00020400-0000-0000-C000-000000000046")]
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.InterfaceType((short)2)]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     public interface IDualLegendCollection
     {
     }
@@ -385,7 +385,7 @@ namespace N3DCHARTLib
     /// </summary>
     [System.Runtime.InteropServices.Guid("00020400-0000-0000-C000-000000000046")]
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.InterfaceType((short)2)]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     public interface IDualEventManager
     {
     }
