@@ -30,18 +30,13 @@ namespace N3DCHARTLib
         {
             //get a connection point from the COM object
             //we must do this before we can use it.
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint tempConnectionPoint = default(System.Runtime.InteropServices.ComTypes.IConnectionPoint);
-            // Interface ID of the chart's outgoing event interface, given as the 16 bytes the
-            // Guid(byte[]) constructor expects. The sink helper must implement this same
-            // interface, or the chart has nothing to call.
-            Guid iid = new Guid(new byte[] { 209, 28, 206, 181, 185, 58, 211, 17, 149, 2, 82, 84, 00, 230, 30, 220 });
+            // Interface ID of the chart's outgoing event interface. The sink helper must implement
+            // this same interface, or the chart has nothing to call.
+            Guid iid = typeof(IChartEvents).GUID;
             // A failed HRESULT from the chart, such as this interface not being offered, surfaces
             // here as an exception. The list is then never created and m_ConnectionPoint stays
             // null, so the next add simply tries Init again.
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref iid, out tempConnectionPoint);
-
-            // The out parameter already has this type, so the cast changes nothing at run time.
-            this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tempConnectionPoint;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref iid, out this.m_ConnectionPoint);
 
             //create the list to hold the event sink helpers
             m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -75,13 +70,11 @@ namespace N3DCHARTLib
                     IChartEvents_SinkHelper helper = new IChartEvents_SinkHelper();
 
                     //tell the COM object that we wish to start receiving its events
-                    int cookie = 0;
                     // Advise runs before the helper is stored. If it throws, nothing has been
                     // added to the list and nothing needs undoing. The cookie it returns is the
-                    // only key Unadvise accepts later.
-                    this.m_ConnectionPoint.Advise(helper, out cookie);
-                    // Kept on the helper so that remove can hand the same cookie back to Unadvise.
-                    helper.m_dwCookie = cookie;
+                    // only key Unadvise accepts later, so it goes on the helper for remove to hand
+                    // back.
+                    this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
 
                     //save the delegate so that it will not be collected while it is
                     //still in use
@@ -183,11 +176,9 @@ namespace N3DCHARTLib
                     IChartEvents_SinkHelper helper = new IChartEvents_SinkHelper();
 
                     //tell the COM object that we wish to start receiving its events
-                    int cookie = 0;
                     // Advises a further connection even when helpers for other events already
                     // exist. The list then grows by one entry for this handler alone.
-                    this.m_ConnectionPoint.Advise(helper, out cookie);
-                    helper.m_dwCookie = cookie;
+                    this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
 
                     //save the delegate so that it will not be collected while it is
                     //still in use
@@ -270,11 +261,9 @@ namespace N3DCHARTLib
                     IChartEvents_SinkHelper helper = new IChartEvents_SinkHelper();
 
                     //tell the COM object that we wish to start receiving its events
-                    int cookie = 0;
                     // If the chart refuses the connection here, the exception leaves this handler
                     // unsubscribed and the list unchanged.
-                    this.m_ConnectionPoint.Advise(helper, out cookie);
-                    helper.m_dwCookie = cookie;
+                    this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
 
                     //save the delegate so that it will not be collected while it is
                     //still in use
@@ -357,11 +346,9 @@ namespace N3DCHARTLib
                     IChartEvents_SinkHelper helper = new IChartEvents_SinkHelper();
 
                     //tell the COM object that we wish to start receiving its events
-                    int cookie = 0;
                     // The helper is advised before any delegate is stored on it. Until this
                     // accessor returns, the lock keeps remove from seeing the half-filled helper.
-                    this.m_ConnectionPoint.Advise(helper, out cookie);
-                    helper.m_dwCookie = cookie;
+                    this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
 
                     //save the delegate so that it will not be collected while it is
                     //still in use
@@ -440,11 +427,9 @@ namespace N3DCHARTLib
                     IChartEvents_SinkHelper helper = new IChartEvents_SinkHelper();
 
                     //tell the COM object that we wish to start receiving its events
-                    int cookie = 0;
                     // The cookie is needed later. Without it the connection could not be ended and
                     // the chart would keep calling this helper.
-                    this.m_ConnectionPoint.Advise(helper, out cookie);
-                    helper.m_dwCookie = cookie;
+                    this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
 
                     //save the delegate so that it will not be collected while it is
                     //still in use
@@ -526,11 +511,9 @@ namespace N3DCHARTLib
                     IChartEvents_SinkHelper helper = new IChartEvents_SinkHelper();
 
                     //tell the COM object that we wish to start receiving its events
-                    int cookie = 0;
                     // Each successful Advise must be paired with a matching remove. Otherwise the
                     // helper stays in the list and the connection point is never released.
-                    this.m_ConnectionPoint.Advise(helper, out cookie);
-                    helper.m_dwCookie = cookie;
+                    this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
 
                     //save the delegate so that it will not be collected while it is
                     //still in use
@@ -612,11 +595,9 @@ namespace N3DCHARTLib
                     IChartEvents_SinkHelper helper = new IChartEvents_SinkHelper();
 
                     //tell the COM object that we wish to start receiving its events
-                    int cookie = 0;
                     // The chart may start calling the helper as soon as Advise returns, even
                     // before the delegate below is stored.
-                    this.m_ConnectionPoint.Advise(helper, out cookie);
-                    helper.m_dwCookie = cookie;
+                    this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
 
                     //save the delegate so that it will not be collected while it is
                     //still in use
@@ -694,11 +675,9 @@ namespace N3DCHARTLib
                     IChartEvents_SinkHelper helper = new IChartEvents_SinkHelper();
 
                     //tell the COM object that we wish to start receiving its events
-                    int cookie = 0;
                     // Advise must succeed before the helper joins the list, so the list never
                     // holds a helper without a valid cookie.
-                    this.m_ConnectionPoint.Advise(helper, out cookie);
-                    helper.m_dwCookie = cookie;
+                    this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
 
                     //save the delegate so that it will not be collected while it is
                     //still in use
@@ -779,11 +758,9 @@ namespace N3DCHARTLib
                     IChartEvents_SinkHelper helper = new IChartEvents_SinkHelper();
 
                     //tell the COM object that we wish to start receiving its events
-                    int cookie = 0;
-                    // The cookie returned here is saved on the helper on the next line and is not
-                    // kept anywhere else.
-                    this.m_ConnectionPoint.Advise(helper, out cookie);
-                    helper.m_dwCookie = cookie;
+                    // The cookie returned here is saved on the helper and is not kept anywhere
+                    // else.
+                    this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
 
                     //save the delegate so that it will not be collected while it is
                     //still in use
@@ -862,11 +839,9 @@ namespace N3DCHARTLib
                     IChartEvents_SinkHelper helper = new IChartEvents_SinkHelper();
 
                     //tell the COM object that we wish to start receiving its events
-                    int cookie = 0;
                     // An exception here propagates to the caller after the lock is released, and
                     // nothing is added.
-                    this.m_ConnectionPoint.Advise(helper, out cookie);
-                    helper.m_dwCookie = cookie;
+                    this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
 
                     //save the delegate so that it will not be collected while it is
                     //still in use
@@ -945,11 +920,9 @@ namespace N3DCHARTLib
                     IChartEvents_SinkHelper helper = new IChartEvents_SinkHelper();
 
                     //tell the COM object that we wish to start receiving its events
-                    int cookie = 0;
                     // Each drag-over handler adds its own connection, so the number of connections
                     // grows with the number of handlers.
-                    this.m_ConnectionPoint.Advise(helper, out cookie);
-                    helper.m_dwCookie = cookie;
+                    this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
 
                     //save the delegate so that it will not be collected while it is
                     //still in use
@@ -1028,11 +1001,9 @@ namespace N3DCHARTLib
                     IChartEvents_SinkHelper helper = new IChartEvents_SinkHelper();
 
                     //tell the COM object that we wish to start receiving its events
-                    int cookie = 0;
                     // The helper and its cookie are kept together, so remove later unadvises the
                     // right connection.
-                    this.m_ConnectionPoint.Advise(helper, out cookie);
-                    helper.m_dwCookie = cookie;
+                    this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
 
                     //save the delegate so that it will not be collected while it is
                     //still in use
@@ -1111,11 +1082,9 @@ namespace N3DCHARTLib
                     IChartEvents_SinkHelper helper = new IChartEvents_SinkHelper();
 
                     //tell the COM object that we wish to start receiving its events
-                    int cookie = 0;
                     // The lock is held across this call into the chart, so other adds and removes
                     // on this provider wait until it returns.
-                    this.m_ConnectionPoint.Advise(helper, out cookie);
-                    helper.m_dwCookie = cookie;
+                    this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
 
                     //save the delegate so that it will not be collected while it is
                     //still in use
@@ -1195,11 +1164,9 @@ namespace N3DCHARTLib
                     IChartEvents_SinkHelper helper = new IChartEvents_SinkHelper();
 
                     //tell the COM object that we wish to start receiving its events
-                    int cookie = 0;
                     // Advise is called on whichever connection point Init last obtained, shared by
                     // all events.
-                    this.m_ConnectionPoint.Advise(helper, out cookie);
-                    helper.m_dwCookie = cookie;
+                    this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
 
                     //save the delegate so that it will not be collected while it is
                     //still in use
@@ -1279,11 +1246,9 @@ namespace N3DCHARTLib
                     IChartEvents_SinkHelper helper = new IChartEvents_SinkHelper();
 
                     //tell the COM object that we wish to start receiving its events
-                    int cookie = 0;
                     // The cookie identifies this one connection, and remove passes it back to end
                     // exactly that one.
-                    this.m_ConnectionPoint.Advise(helper, out cookie);
-                    helper.m_dwCookie = cookie;
+                    this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
 
                     //save the delegate so that it will not be collected while it is
                     //still in use
@@ -1363,11 +1328,9 @@ namespace N3DCHARTLib
                     IChartEvents_SinkHelper helper = new IChartEvents_SinkHelper();
 
                     //tell the COM object that we wish to start receiving its events
-                    int cookie = 0;
                     // A handler added twice receives two connections here, and two progress
                     // callbacks per event.
-                    this.m_ConnectionPoint.Advise(helper, out cookie);
-                    helper.m_dwCookie = cookie;
+                    this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
 
                     //save the delegate so that it will not be collected while it is
                     //still in use
@@ -1448,11 +1411,9 @@ namespace N3DCHARTLib
                     IChartEvents_SinkHelper helper = new IChartEvents_SinkHelper();
 
                     //tell the COM object that we wish to start receiving its events
-                    int cookie = 0;
                     // If Advise fails, no helper is stored, so a later remove for this delegate
                     // finds nothing.
-                    this.m_ConnectionPoint.Advise(helper, out cookie);
-                    helper.m_dwCookie = cookie;
+                    this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
 
                     //save the delegate so that it will not be collected while it is
                     //still in use
